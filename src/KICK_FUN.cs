@@ -20,7 +20,7 @@ namespace ProConOS_eCLR
 		public double KICK_ANG_REV;
 		public bool KICK_DONE;
 		[System.Iec61131Lib.FUNCTION_BLOCK()]
-    	public ROT_TORQUE_MONITOR ROT_TORQUE_MONITOR_2;
+    	public ROT_TORQUE_MONITOR ROT_TORQUE_MONITOR_2 = new ROT_TORQUE_MONITOR();
 		public bool TLIM_BUSY;
 		public __CSS __css;
 		public struct __CSS
