@@ -7,20 +7,20 @@ namespace ProConOS_eCLR
 	public class KICK_FUN
 	{
 		[System.Iec61131Lib.FUNCTION_BLOCK()]
-    	public MC_MoveAbsolute MC_MoveAbsolute_FORWARD;
+		public MC_MoveAbsolute MC_MoveAbsolute_FORWARD;
 		public AXIS_REF ROT_AXIS;
 		public bool SHOOT_NOW;
 		[System.Iec61131Lib.FUNCTION_BLOCK()]
-    	public MC_MoveAbsolute MC_MoveAbsolute_RETURN;
+		public MC_MoveAbsolute MC_MoveAbsolute_RETURN;
 		public double KICK_VEL;
 		public double KICK_ACCEL;
 		[System.Iec61131Lib.FUNCTION_BLOCK()]
-    	public MC_MoveAbsolute MC_MoveAbsolute_REVERSE;
+		public MC_MoveAbsolute MC_MoveAbsolute_REVERSE;
 		public double KICK_ANG_FWRD;
 		public double KICK_ANG_REV;
 		public bool KICK_DONE;
 		[System.Iec61131Lib.FUNCTION_BLOCK()]
-    	public ROT_TORQUE_MONITOR ROT_TORQUE_MONITOR_2 = new ROT_TORQUE_MONITOR();
+		public ROT_TORQUE_MONITOR ROT_TORQUE_MONITOR_2 = new ROT_TORQUE_MONITOR();
 		public bool TLIM_BUSY;
 		public __CSS __css;
 		public struct __CSS
